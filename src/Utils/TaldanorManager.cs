@@ -1,6 +1,5 @@
 using Taldanor.Net.TaldanorService;
 using Taldanor.Net.Model;
-using Taldanor.Net.Msgs;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

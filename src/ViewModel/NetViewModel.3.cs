@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Timers;
 using System.Windows.Threading;
-using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.GridView;
 using Taldanor.Net.Model;
 using Taldanor.Net.Utils;
 using Taldanor.Net;
