@@ -841,33 +841,7 @@ namespace Taldanor.Net.Utils
 
                         if (sincroOff != null)
                         {
-                            IOManager ioManager2 = new IOManager("off.init", false);                  
-                            ioManager2.CreateFileIni_IfNoExists(false, "off.init");
-                            // The silence interval defaults to "1" when the service sends none.
-                            string intervalo = "1";
-                            if(!string.IsNullOrEmpty(sincroOff.IntervaloSilencio))
-                            {
-                                intervalo = sincroOff.IntervaloSilencio.ToString();
-                            }
-                            content = "#configoff#" + "*" + sincroOff.NombreConfig + "*" + sincroOff.HoraInicio + "*" + sincroOff.MinutoInicio + "*" +
-                                    sincroOff.HoraFinal + "*" + sincroOff.MinutoFinal + "*" + sincroOff.CaudalInternet + "*" + sincroOff.EspacioDisco + "*" + sincroOff.IdCO + "*" + intervalo;
-                            ioManager2.Write(content);
-                            content = string.Empty;
-                            foreach (var canal in sincroOff.CanalesOff)
-                            {
-                                // Each offline channel becomes one line: "#canaloff#*name*id*"
-                                // followed by "styleName#path#space*" for every style that has a
-                                // path. Styles without a path are left out.
-                                content = "#canaloff#" + "*" + canal.CanalNombre + "*" + canal.CanalId + "*";
-                                foreach (var estilo in canal.EstilosOff)
-                                {
-                                    if(!string.IsNullOrEmpty(estilo.Ruta))
-                                    {
-                                        content = content + estilo.Nombre.ToString() + "#" + estilo.Ruta.ToString() + "#" + estilo.EspacioDisco.ToString() + "*";
-                                    }
-                                }
-                                ioManager2.WriteNWL(content);
-                            }
+                            GenerateOffInit(sincroOff);
                             break;
                         }
                         else
@@ -885,7 +859,43 @@ namespace Taldanor.Net.Utils
             }    
         }
 
-        private static string ChangeURLToLocal(string urlInDB)
+        /// <summary>
+        /// Writes off.init from the offline configuration sent by the service: the "#configoff#"
+        /// line first, then one "#canaloff#" line per offline channel.
+        /// </summary>
+        public static void GenerateOffInit(SincroOFFLINE sincroOff)
+        {
+            string content = string.Empty;
+            IOManager ioManager2 = new IOManager("off.init", false);                  
+            ioManager2.CreateFileIni_IfNoExists(false, "off.init");
+            // The silence interval defaults to "1" when the service sends none.
+            string intervalo = "1";
+            if(!string.IsNullOrEmpty(sincroOff.IntervaloSilencio))
+            {
+                intervalo = sincroOff.IntervaloSilencio.ToString();
+            }
+            content = "#configoff#" + "*" + sincroOff.NombreConfig + "*" + sincroOff.HoraInicio + "*" + sincroOff.MinutoInicio + "*" +
+                    sincroOff.HoraFinal + "*" + sincroOff.MinutoFinal + "*" + sincroOff.CaudalInternet + "*" + sincroOff.EspacioDisco + "*" + sincroOff.IdCO + "*" + intervalo;
+            ioManager2.Write(content);
+            content = string.Empty;
+            foreach (var canal in sincroOff.CanalesOff)
+            {
+                // Each offline channel becomes one line: "#canaloff#*name*id*"
+                // followed by "styleName#path#space*" for every style that has a
+                // path. Styles without a path are left out.
+                content = "#canaloff#" + "*" + canal.CanalNombre + "*" + canal.CanalId + "*";
+                foreach (var estilo in canal.EstilosOff)
+                {
+                    if(!string.IsNullOrEmpty(estilo.Ruta))
+                    {
+                        content = content + estilo.Nombre.ToString() + "#" + estilo.Ruta.ToString() + "#" + estilo.EspacioDisco.ToString() + "*";
+                    }
+                }
+                ioManager2.WriteNWL(content);
+            }
+        }
+
+        public static string ChangeURLToLocal(string urlInDB)
         {
             try
             {

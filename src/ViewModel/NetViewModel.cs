@@ -16,6 +16,10 @@ using System.Threading;
 using System.Timers;
 using Timer = System.Timers.Timer;
 using System.Net.NetworkInformation;//NetworkInterface.GetIsNetworkAvailable()
+using System.Net;
+using System.Collections.Generic;
+using System.Globalization;
+using Taldanor.Net.TaldanorService;
 
 namespace Taldanor.Net.ViewModel
 {
@@ -863,6 +867,66 @@ namespace Taldanor.Net.ViewModel
 
         }
 
+        /// <summary>
+        /// Loads the point's functionalities from the service into ListaFuncionalidades and
+        /// fnc.init, and reports the sync. Without connection or data they are read back from
+        /// fnc.init. Each one is then switched on in the application resources, where the
+        /// Has...Functionality checks read it.
+        /// </summary>
+        private void GetDataOfSincroFunctionalities(int idPunto, string versionLocal)
+        {
+            try
+            {
+                IOManager ioManagerFnc = new IOManager("fnc.init", false);
+                SincroFunc[] misFuncs = null;
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    misFuncs = serviceSincro.GetDataOfSincroFunc330(idPunto, versionLocal, out error);
+
+                    if (misFuncs != null)
+                    {
+                        ListaFuncionalidades = new ObservableCollection<FuncModel>(misFuncs.Select(fn => new FuncModel() { Id = fn.IdFunc, NombreFunc = fn.NombreFunc, NombreVersion = fn.NombreVersion }).ToList());
+
+                        // fnc.init is rewritten: the first line with Write, the rest with WriteNWL.
+                        ioManagerFnc.CreateFileIni_IfNoExists(false, "fnc.init");
+                        ioManagerFnc.Write(string.Empty);
+                        foreach (var func in ListaFuncionalidades)
+                        {
+                            ioManagerFnc.WriteNWL("#function#" + "*" + func.Id + "*" + func.NombreFunc + "*" + func.NombreVersion);
+                        }
+
+                        serviceSincro.UpdateSincroFunc330(idPunto, versionLocal, out error);
+                        TaldanorManager.SetLog("SINCRO_FUNCIONALIDADES: " + DateTime.Now.ToString() + ", Sincro de Funcionalidades realizada");
+                    }
+                }
+
+                if (misFuncs == null)
+                {
+                    ListaFuncionalidades = new ObservableCollection<FuncModel>();
+                    string funcs = ioManagerFnc.ReadAllLinesByWord("#function#");
+                    if (!string.IsNullOrEmpty(funcs))
+                    {
+                        // Lines are "#function#*id*name*version", so field 0 is empty.
+                        foreach (string item in funcs.Split(';'))
+                        {
+                            string[] valores = item.Split('*');
+                            ListaFuncionalidades.Add(new FuncModel() { Id = Convert.ToInt32(valores[1]), NombreFunc = valores[2], NombreVersion = valores[3] });
+                        }
+                    }
+                }
+
+                foreach (var func in ListaFuncionalidades)
+                {
+                    Application.Current.Resources[func.NombreFunc] = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROFUNCTIONALITIES: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+        }
         #endregion
 
         #region STATUS
@@ -1000,6 +1064,66 @@ namespace Taldanor.Net.ViewModel
             }
         }
 
+        /// <summary>
+        /// The stream of the current channel is ON when its server answers 200 to a GET of its
+        /// root, and OFF otherwise.
+        /// </summary>
+        private void CheckShoutCastEstado()
+        {
+            if (insideTimerSC)
+                return;
+            insideTimerSC = true;
+
+            try
+            {
+                if (CurrentEntidad != null)
+                {
+                    HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create("http://" + CurrentEntidad.IP + "/");
+                    myRequest.Timeout = 3000;
+                    using (HttpWebResponse resp = (HttpWebResponse)myRequest.GetResponse())
+                    {
+                        CurrentShoutcastEstado = (resp.StatusCode == HttpStatusCode.OK) ? ConstManager.ShoutCastEstados.ON : ConstManager.ShoutCastEstados.OFF;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                CurrentShoutcastEstado = ConstManager.ShoutCastEstados.OFF;
+            }
+            finally
+            {
+                insideTimerSC = false;
+            }
+        }
+
+        /// <summary>
+        /// Reports the player's state and what it plays for the point in "#ideinit#".
+        /// </summary>
+        private void SaveTaldanorNetEstado(int idEstado, string canalActual)
+        {
+            if (insideTimerNet)
+                return;
+            insideTimerNet = true;
+
+            try
+            {
+                if (Application.Current.Resources["#ideinit#"] != null && TaldanorManager.IsConnectToInternet())
+                {
+                    int idPunto = Convert.ToInt32(Application.Current.Resources["#ideinit#"]);
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    serviceSincro.SaveControlStateNet(idPunto, idEstado, canalActual, out error);
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SAVETALDANORNETESTADO: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerNet = false;
+            }
+        }
         #endregion
 
         #region SINCRO_FOLDER
@@ -1016,6 +1140,46 @@ namespace Taldanor.Net.ViewModel
             // The first sync runs 5 s after start, and after that the interval becomes hourly.
             SincroFolderSegFTP();
             _timerSincroFolder.Interval = 3600000; // 60 min 
+        }
+
+        /// <summary>
+        /// Downloads each channel's security folder from the FTP server into Media/&lt;id&gt;/ and
+        /// removes the folders of channels that are no longer listed.
+        /// </summary>
+        private void SincroFolderSegFTP()
+        {
+            if (insideTimerSincroFolder)
+                return;
+            insideTimerSincroFolder = true;
+
+            try
+            {
+                if (ListaEntidades != null && TaldanorManager.IsConnectToInternet() && TaldanorManager.IsConnectToInternetToFTP(ConstManager.FOLDERFTP_CANALES))
+                {
+                    IOManager iOManager = new IOManager();
+                    FtpManager ftpManager = new FtpManager();
+                    string carpetaMedia = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"Motivanet\Media");
+                    List<int> idsCanales = new List<int>();
+
+                    foreach (NetModel canal in ListaEntidades.ToList())
+                    {
+                        iOManager.CreateFolderMedia_IfNoExists(canal.Id.ToString());
+                        ftpManager.SyncroFolderSeguridad(Path.Combine(carpetaMedia, canal.Id.ToString()) + "/", ConstManager.FOLDERFTP_CANALES, canal.Id.ToString());
+                        idsCanales.Add(canal.Id);
+                    }
+
+                    ftpManager.DeleteOldDirectoriesInLocal(carpetaMedia, idsCanales);
+                    TaldanorManager.SetLog("SINCRO_SEGURIDAD: " + DateTime.Now.ToString() + ", Sincro de carpetas de seguridad realizada");
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SINCROFOLDERSEGFTP: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerSincroFolder = false;
+            }
         }
         #endregion
 
@@ -1110,6 +1274,41 @@ namespace Taldanor.Net.ViewModel
             }
         }
 
+        /// <summary>
+        /// Loads the point's scheduled spots into ListaCampanas, sorted by campaign name, then
+        /// downloads them and writes cmp.init.
+        /// </summary>
+        private void GetDataOfSincroCampanasAndFTPData(int idPunto)
+        {
+            if (insideTimerSincroCamp)
+                return;
+            insideTimerSincroCamp = true;
+
+            try
+            {
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    SincroCamp[] sincroCamps = serviceSincro.GetDataOfSincroCamp330(idPunto, out error);
+
+                    if (sincroCamps != null)
+                    {
+                        ListaCampanas = new ObservableCollection<GEModel>(sincroCamps.Select(c => new GEModel() { IdCampana = c.IdCampana.ToString(), NombreGE = c.NombreGE, NombreCampana = c.NombreCampana, FechaInicio = c.FechaInicio, FechaFinal = c.FechaFinal, URLFicheroFisico = c.URLFicheroFisico, HoraInicio = c.HoraInicio, MinutoInicio = c.MinutoInicio, HoraFinal = c.HoraFinal, MinutoFinal = c.MinutoFinal, HoraConcreta = c.HoraConcreta, MinutoConcreta = c.MinutoConcreta, DayL = c.DayL, DayM = c.DayM, DayX = c.DayX, DayJ = c.DayJ, DayV = c.DayV, DayS = c.DayS, DayD = c.DayD, IdCunaPeriodicidad = c.IdCunaPeriodicidad, NumCancEspera = c.NumCancEspera, IdCuna = c.IdCuna.ToString(), Mp3InLocal = TaldanorManager.ChangeURLToLocal(c.URLFicheroFisico), NumberOfCunas = c.NumberOfCunas }).OrderBy(c => c.NombreCampana).ToList());
+
+                        SincroFolderCampanasFTPAndWriteCMPINIT(idPunto);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROCAMPANASANDFTPDATA: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerSincroCamp = false;
+            }
+        }
         #endregion
 
         #region CANALCALIENTE
@@ -1124,6 +1323,113 @@ namespace Taldanor.Net.ViewModel
         Timer _timerSincroGC;
         bool isFirstTIMERSINCROGC = true;
 
+        /// <summary>
+        /// Loads the point's channel group: the base channel into CurrentCanalBase and the
+        /// programs by time slot into ListaProgramas, and reports the sync.
+        /// </summary>
+        private void GetDataOfSincroGC(int idPunto)
+        {
+            if (insideTimerSincroGC)
+                return;
+            insideTimerSincroGC = true;
+
+            try
+            {
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    string nombreBase = string.Empty;
+                    string ipBase = string.Empty;
+                    int? puertoBase = null;
+                    int idCanalBase = 0;
+                    SincroGC[] sincroGCs = serviceSincro.GetDataOfSincroGCWithIdCanal330(idPunto, out error, out nombreBase, out ipBase, out puertoBase, out idCanalBase);
+
+                    if (sincroGCs != null)
+                    {
+                        CurrentCanalBase = new GCModel() { IdCanal = idCanalBase, NombreCanal = nombreBase, IPCanal = ipBase, PuertoCanal = puertoBase.ToString() };
+                        ListaProgramas = new ObservableCollection<GCProgModel>(sincroGCs.Select(g => new GCProgModel() { NombrePrograma = g.NombrePrograma, FechaInicio = g.FechaInicio, FechaFinal = g.FechaFinal, HoraInicio = g.HoraInicio, HoraFinal = g.HoraFinal, MinutoInicio = g.MinutoInicio, MinutoFinal = g.MinutoFinal, DayL = g.DayL.ToString(), DayM = g.DayM.ToString(), DayX = g.DayX.ToString(), DayJ = g.DayJ.ToString(), DayV = g.DayV.ToString(), DayS = g.DayS.ToString(), DayD = g.DayD.ToString(), IdCanal = g.IdCanal, NombreCanal = g.NombreCanal, IPCanal = g.IPCanal, PuertoCanal = g.PuertoCanal.ToString() }).ToList());
+
+                        string clientGC = "CANALBASE:" + nombreBase + ";PROGRAMAS:" + string.Join(",", ListaProgramas.Select(p => p.NombrePrograma));
+                        serviceSincro.UpdateSincroGC330SettingEstado(idPunto, clientGC, out error);
+                        TaldanorManager.SetLog("SINCRO_GC: " + DateTime.Now.ToString() + ", Sincro de Grupos de Canales realizada");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROGC: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerSincroGC = false;
+            }
+        }
+
+        /// <summary>
+        /// Plays the channel of the first program active now (date range, today's day flag and
+        /// time slot; a missing bound is open), or the base channel when no program is active.
+        /// </summary>
+        private void SetCurrentCanalFromGC()
+        {
+            try
+            {
+                DateTime ahora = DateTime.Now;
+                int minutoAhora = ahora.Hour * 60 + ahora.Minute;
+                GCProgModel programa = null;
+
+                if (ListaProgramas != null)
+                {
+                    programa = ListaProgramas.FirstOrDefault(p =>
+                    {
+                        string dia = (ahora.DayOfWeek == DayOfWeek.Monday) ? p.DayL : (ahora.DayOfWeek == DayOfWeek.Tuesday) ? p.DayM :
+                                     (ahora.DayOfWeek == DayOfWeek.Wednesday) ? p.DayX : (ahora.DayOfWeek == DayOfWeek.Thursday) ? p.DayJ :
+                                     (ahora.DayOfWeek == DayOfWeek.Friday) ? p.DayV : (ahora.DayOfWeek == DayOfWeek.Saturday) ? p.DayS : p.DayD;
+
+                        return p.FechaInicio.Date <= ahora.Date && (p.FechaFinal == null || ahora.Date <= p.FechaFinal.Value.Date) && dia == "True" &&
+                               (p.HoraInicio == null || p.HoraInicio.Value * 60 + (p.MinutoInicio ?? 0) <= minutoAhora) &&
+                               (p.HoraFinal == null || minutoAhora < p.HoraFinal.Value * 60 + (p.MinutoFinal ?? 0));
+                    });
+                }
+
+                int idCanal;
+                string nombreCanal;
+                string ipCanal;
+                if (programa != null)
+                {
+                    idCanal = programa.IdCanal;
+                    nombreCanal = programa.NombreCanal;
+                    ipCanal = programa.IPCanal + ":" + programa.PuertoCanal;
+                    IsProgramado = true;
+                }
+                else if (CurrentCanalBase != null)
+                {
+                    idCanal = CurrentCanalBase.IdCanal;
+                    nombreCanal = CurrentCanalBase.NombreCanal;
+                    ipCanal = CurrentCanalBase.IPCanal + ":" + CurrentCanalBase.PuertoCanal;
+                    IsProgramado = false;
+                }
+                else
+                {
+                    return;
+                }
+
+                NetModel canal = (ListaEntidades != null) ? ListaEntidades.FirstOrDefault(c => c.Id == idCanal) : null;
+                if (canal == null)
+                {
+                    canal = new NetModel() { Id = idCanal, NombreCanal = nombreCanal, IP = ipCanal };
+                }
+
+                if (CurrentEntidad == null || CurrentEntidad.Id != canal.Id)
+                {
+                    CurrentEntidad = canal;
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SETCURRENTCANALFROMGC: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+        }
         #endregion
 
         #region CUNAS_EMITIDAS
@@ -1138,6 +1444,57 @@ namespace Taldanor.Net.ViewModel
         public Timer _timer1MINReinicioRemoto;
         public bool insideTimerReinicioRemoto = false;
 
+        /// <summary>
+        /// True when the service has a remote restart pending for the point.
+        /// </summary>
+        private bool GetDataOfSincroReinicioRemoto(int idPunto)
+        {
+            try
+            {
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    return serviceSincro.GetDataOfSincroReinicio330(idPunto, out error);
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROREINICIOREMOTO: " + DateTime.Now.ToString() + ", " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Confirms the remote restart to the service, then starts the program again and shuts
+        /// this one down.
+        /// </summary>
+        private void SincroAndReinicioRemoto(int idPunto)
+        {
+            if (insideTimerReinicioRemoto)
+                return;
+            insideTimerReinicioRemoto = true;
+
+            try
+            {
+                SincroService serviceSincro = new SincroService();
+                string error = string.Empty;
+                serviceSincro.UpdateSincroReinicio330SettingEstado(idPunto, out error);
+                TaldanorManager.SetLog("REINICIO_REMOTO: " + DateTime.Now.ToString() + ", Reinicio remoto solicitado por el servidor");
+
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.ExecutablePath, "fromapp");
+                Application.Current.Dispatcher.Invoke(() => Application.Current.Shutdown());
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SINCROANDREINICIOREMOTO: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerReinicioRemoto = false;
+            }
+        }
         #endregion
 
         #region OFFLINE
@@ -1160,6 +1517,377 @@ namespace Taldanor.Net.ViewModel
         public Timer _timerCreatePlaylist100AndPlay;
         public bool insideTimerCreatePlaylist100AndPlay = false;
 
+        /// <summary>
+        /// Loads the point's offline configuration into CurrentConfigOFFLINE and off.init, and
+        /// reports it. Without connection or data, and with no configuration loaded yet, it is
+        /// read back from off.init.
+        /// </summary>
+        private void GetDataOfSincroOFFLINE(int idPunto)
+        {
+            if (insideTimerSincroConfigOFFLINE)
+                return;
+            insideTimerSincroConfigOFFLINE = true;
+
+            try
+            {
+                SincroOFFLINE sincroOff = null;
+                SincroService serviceSincro = new SincroService();
+                string error = string.Empty;
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    sincroOff = serviceSincro.GetDataOfSincroOFFLINE330(idPunto, out error);
+                }
+
+                if (sincroOff != null)
+                {
+                    TaldanorManager.GenerateOffInit(sincroOff);
+
+                    double intervalo;
+                    CurrentConfigOFFLINE = new ConfigOffLineModel()
+                    {
+                        IdCO = sincroOff.IdCO,
+                        NombreConfig = sincroOff.NombreConfig,
+                        HoraInicio = sincroOff.HoraInicio,
+                        MinutoInicio = sincroOff.MinutoInicio,
+                        HoraFinal = sincroOff.HoraFinal,
+                        MinutoFinal = sincroOff.MinutoFinal,
+                        CaudalInternet = sincroOff.CaudalInternet,
+                        EspacioDisco = sincroOff.EspacioDisco,
+                        IntervaloSilencio = double.TryParse(sincroOff.IntervaloSilencio, NumberStyles.Float, CultureInfo.InvariantCulture, out intervalo) ? intervalo : (double?)null,
+                        CanalesOff = (sincroOff.CanalesOff ?? new CanalOff[0]).Select(c => new CanalOffModel()
+                        {
+                            CanalId = c.CanalId,
+                            CanalNombre = c.CanalNombre,
+                            EstilosOff = (c.EstilosOff ?? new EstiloOff[0]).Select(e => new EstiloOffModel() { Nombre = e.Nombre, Ruta = e.Ruta, EspacioDisco = e.EspacioDisco, OrdenSecuencia = e.OrdenSecuencia }).ToList()
+                        }).ToList()
+                    };
+
+                    serviceSincro.UpdateSincroCO330SettingEstado(idPunto, sincroOff.NombreConfig, out error);
+                    CurrentOffState = "Configuración OFFLINE: " + sincroOff.NombreConfig;
+                    TaldanorManager.SetLog("SINCRO_OFFLINE: " + DateTime.Now.ToString() + ", Sincro de configuracion OFFLINE realizada");
+                }
+                else if (CurrentConfigOFFLINE == null)
+                {
+                    IOManager ioManagerOff = new IOManager("off.init", false);
+                    string config = ioManagerOff.ReadLineByWord("#configoff#");
+                    if (!string.IsNullOrEmpty(config))
+                    {
+                        // "#configoff#*name*hi*mi*hf*mf*caudal*espacio*idco*intervalo"
+                        Func<string, int?> entero = s => string.IsNullOrEmpty(s) ? (int?)null : Convert.ToInt32(s);
+                        string[] valores = config.Split('*');
+                        double intervalo;
+                        ConfigOffLineModel configOff = new ConfigOffLineModel()
+                        {
+                            NombreConfig = valores[1],
+                            HoraInicio = entero(valores[2]),
+                            MinutoInicio = entero(valores[3]),
+                            HoraFinal = entero(valores[4]),
+                            MinutoFinal = entero(valores[5]),
+                            CaudalInternet = entero(valores[6]),
+                            EspacioDisco = entero(valores[7]),
+                            IdCO = Convert.ToInt32(valores[8]),
+                            IntervaloSilencio = double.TryParse(valores[9], NumberStyles.Float, CultureInfo.InvariantCulture, out intervalo) ? intervalo : (double?)null,
+                            CanalesOff = new List<CanalOffModel>()
+                        };
+
+                        // "#canaloff#*name*id*style#path#space*style#path#space*": the styles keep
+                        // their order in the line.
+                        string canales = ioManagerOff.ReadAllLinesByWord("#canaloff#");
+                        if (!string.IsNullOrEmpty(canales))
+                        {
+                            foreach (string canal in canales.Split(';'))
+                            {
+                                string[] datosCanal = canal.Split('*');
+                                CanalOffModel canalOff = new CanalOffModel() { CanalNombre = datosCanal[1], CanalId = Convert.ToInt32(datosCanal[2]), EstilosOff = new List<EstiloOffModel>() };
+                                for (int i = 3; i < datosCanal.Length; i++)
+                                {
+                                    if (string.IsNullOrEmpty(datosCanal[i])) continue;
+                                    string[] datosEstilo = datosCanal[i].Split('#');
+                                    canalOff.EstilosOff.Add(new EstiloOffModel() { Nombre = datosEstilo[0], Ruta = datosEstilo[1], EspacioDisco = Convert.ToInt64(datosEstilo[2]), OrdenSecuencia = i - 2 });
+                                }
+                                configOff.CanalesOff.Add(canalOff);
+                            }
+                        }
+
+                        CurrentConfigOFFLINE = configOff;
+                        CurrentOffState = "Configuración OFFLINE: " + configOff.NombreConfig;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROOFFLINE: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerSincroConfigOFFLINE = false;
+            }
+        }
+
+        /// <summary>
+        /// Downloads each offline style from the FTP server into MediaOff/EstilosOff/&lt;name&gt;/,
+        /// builds each offline channel's playlist, and removes the styles and channels that are no
+        /// longer configured.
+        /// </summary>
+        private void SincroFolderOFFLINE_ViaFTP(int idPunto)
+        {
+            if (insideTimerSincroFolderOFFLINE)
+                return;
+            insideTimerSincroFolderOFFLINE = true;
+
+            try
+            {
+                if (CurrentConfigOFFLINE != null && CurrentConfigOFFLINE.CanalesOff != null)
+                {
+                    IOManager iOManager = new IOManager();
+                    FtpManager ftpManager = new FtpManager();
+                    string carpetaMediaOff = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"Motivanet\MediaOff");
+                    string carpetaEstilos = Path.Combine(carpetaMediaOff, "EstilosOff/");
+                    List<string> nombresEstilos = new List<string>();
+                    List<int> idsCanales = new List<int>();
+
+                    foreach (CanalOffModel canal in CurrentConfigOFFLINE.CanalesOff)
+                    {
+                        foreach (EstiloOffModel estilo in canal.EstilosOff)
+                        {
+                            List<string> canciones;
+                            iOManager.CreateFolderEstiloMediaOff_IfNoExists(estilo.Nombre);
+                            ftpManager.SyncroFolderOffLine(Path.Combine(carpetaEstilos, estilo.Nombre) + "/", ConstManager.FOLDERFTP_ESTILOS, estilo.Ruta, estilo.EspacioDisco, out canciones);
+                            estilo.CancionesMp3 = canciones;
+                            nombresEstilos.Add(estilo.Nombre);
+                        }
+
+                        iOManager.CreateFolderCanalMediaOff_IfNoExists(canal.CanalId.ToString());
+                        iOManager.CreatePlayList(canal.CanalId.ToString(), canal.EstilosOff);
+                        idsCanales.Add(canal.CanalId);
+                    }
+
+                    ftpManager.DeleteOldDirectoriesInLocal(carpetaEstilos, nombresEstilos);
+                    ftpManager.DeleteOldDirectoriesInLocal(Path.Combine(carpetaMediaOff, "CanalesOff/"), idsCanales);
+                    TaldanorManager.SetLog("SINCRO_FOLDER_OFFLINE: " + DateTime.Now.ToString() + ", Sincro de estilos OFFLINE realizada");
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SINCROFOLDEROFFLINE_VIAFTP: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerSincroFolderOFFLINE = false;
+            }
+        }
+
+        /// <summary>
+        /// Builds the playlist of the current offline channel (else the first one) from the songs
+        /// already in the local style folders. Once its pls.init exists, the first song is set,
+        /// the state becomes PLAY_OFFLINE and the timer stops; otherwise the timer retries.
+        /// </summary>
+        private void CreatePlaylist100AndStopTimer()
+        {
+            if (insideTimerCreatePlaylist100AndPlay)
+                return;
+            insideTimerCreatePlaylist100AndPlay = true;
+
+            try
+            {
+                if (CurrentConfigOFFLINE != null && CurrentConfigOFFLINE.CanalesOff != null && CurrentConfigOFFLINE.CanalesOff.Any())
+                {
+                    CanalOffModel canal = (CurrentEntidad != null) ? CurrentConfigOFFLINE.CanalesOff.FirstOrDefault(c => c.CanalId == CurrentEntidad.Id) : null;
+                    if (canal == null)
+                    {
+                        canal = CurrentConfigOFFLINE.CanalesOff.First();
+                    }
+
+                    IOManager iOManager = new IOManager();
+                    string carpetaMediaOff = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"Motivanet\MediaOff");
+                    foreach (EstiloOffModel estilo in canal.EstilosOff)
+                    {
+                        estilo.CancionesMp3 = iOManager.getNombreFicherosLocales(Path.Combine(Path.Combine(carpetaMediaOff, "EstilosOff/"), estilo.Nombre));
+                    }
+
+                    iOManager.CreatePlayList(canal.CanalId.ToString(), canal.EstilosOff);
+
+                    if (iOManager.ExistIniFile("pls.init", false, true, canal.CanalId.ToString()))
+                    {
+                        string carpetaCanal = Path.Combine(Path.Combine(carpetaMediaOff, "CanalesOff/"), canal.CanalId.ToString()) + "//";
+                        CurrentCancionOFFLINE = TaldanorManager.LoadCancionICountFromPLSCarpOFFLINE(carpetaCanal, true, canal.CanalId.ToString());
+                        CurrentTaldanorNetEstado = ConstManager.TaldanorNetEstados.PLAY_OFFLINE;
+                        _timerCreatePlaylist100AndPlay.Stop();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR CREATEPLAYLIST100ANDSTOPTIMER: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerCreatePlaylist100AndPlay = false;
+            }
+        }
+
+        /// <summary>
+        /// True when the next 'horas' hours from now overlap today's opening hours of the offline
+        /// configuration; false without configuration.
+        /// </summary>
+        private bool IsOnLaboralTime(int horas)
+        {
+            try
+            {
+                if (CurrentConfigOFFLINE == null)
+                    return false;
+
+                DateTime ahora = DateTime.Now;
+                DateTime apertura = DateTime.Today.AddHours(CurrentConfigOFFLINE.HoraInicio ?? 0).AddMinutes(CurrentConfigOFFLINE.MinutoInicio ?? 0);
+                DateTime cierre = DateTime.Today.AddHours(CurrentConfigOFFLINE.HoraFinal ?? 24).AddMinutes(CurrentConfigOFFLINE.MinutoFinal ?? 0);
+
+                return ahora < cierre && ahora.AddHours(horas) > apertura;
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR ISONLABORALTIME: " + DateTime.Now.ToString() + ", " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// True when the service has a remote support session pending for the point.
+        /// </summary>
+        private bool GetDataOfSincroTeamviewerRemoto(int idPunto)
+        {
+            try
+            {
+                if (TaldanorManager.IsConnectToInternet())
+                {
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    return serviceSincro.GetDataOfSincroTeamviewer330(idPunto, out error);
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROTEAMVIEWERREMOTO: " + DateTime.Now.ToString() + ", " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Confirms the remote support request to the service and starts the support program.
+        /// </summary>
+        private void SincroAndTeamviewerRemoto(int idPunto)
+        {
+            if (insideTimerTeamviewerRemoto)
+                return;
+            insideTimerTeamviewerRemoto = true;
+
+            try
+            {
+                SincroService serviceSincro = new SincroService();
+                string error = string.Empty;
+                serviceSincro.UpdateSincroTeamviewer330SettingEstado(idPunto, out error);
+                TaldanorManager.SetLog("SOPORTE_REMOTO: " + DateTime.Now.ToString() + ", Soporte remoto solicitado por el servidor");
+                TaldanorManager.StartTaldanorNetSoporte();
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SINCROANDTEAMVIEWERREMOTO: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerTeamviewerRemoto = false;
+            }
+        }
+
+        /// <summary>
+        /// Sends the seconds played offline while online (the "#segundos#N" lines of intonl.init)
+        /// and deletes the file once the service takes them.
+        /// </summary>
+        private void SendLogDataSegONlineIntoServerAndDeleteIntonlInit()
+        {
+            try
+            {
+                IOManager ioManagerOnl = new IOManager("intonl.init", false);
+                if (Application.Current.Resources["#ideinit#"] != null && ioManagerOnl.ExistIniFile("intonl.init") && TaldanorManager.IsConnectToInternet())
+                {
+                    int idPunto = Convert.ToInt32(Application.Current.Resources["#ideinit#"]);
+                    string segundos = ioManagerOnl.ReadAllLinesByWord("#segundos#");
+                    if (!string.IsNullOrEmpty(segundos))
+                    {
+                        long totalSegundos = segundos.Split(';').Sum(s => Convert.ToInt64(s));
+                        SincroService serviceSincro = new SincroService();
+                        string error = string.Empty;
+                        if (serviceSincro.UpdateSincroCO330SettingEstado(idPunto, "SEGUNDOS_OFFLINE:" + totalSegundos, out error))
+                        {
+                            ioManagerOnl.DeleteFileIni("intonl.init", false);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SENDLOGDATASEGONLINEINTOSERVERANDDELETEINTONLINIT: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Sends the tracks and spots played offline (the "#track#fecha*name" and
+        /// "#cuna#fecha*name" lines of intoff.init) and deletes the file once every upload is taken.
+        /// </summary>
+        private void SendLogDataOfflineIntoServerAndDeleteIntoffInit()
+        {
+            try
+            {
+                IOManager ioManagerOff = new IOManager("intoff.init", false);
+                if (Application.Current.Resources["#ideinit#"] != null && ioManagerOff.ExistIniFile("intoff.init") && TaldanorManager.IsConnectToInternet())
+                {
+                    int idPunto = Convert.ToInt32(Application.Current.Resources["#ideinit#"]);
+                    List<LogsTracks> listTracks = new List<LogsTracks>();
+                    List<LogsCunas> listCunas = new List<LogsCunas>();
+
+                    string tracks = ioManagerOff.ReadAllLinesByWord("#track#");
+                    if (!string.IsNullOrEmpty(tracks))
+                    {
+                        foreach (string item in tracks.Split(';'))
+                        {
+                            string[] valores = item.Split('*');
+                            listTracks.Add(new LogsTracks() { IdPunto = idPunto, FechaCliente = Convert.ToDateTime(valores[0]), Track = valores[1] });
+                        }
+                    }
+
+                    string cunas = ioManagerOff.ReadAllLinesByWord("#cuna#");
+                    if (!string.IsNullOrEmpty(cunas))
+                    {
+                        foreach (string item in cunas.Split(';'))
+                        {
+                            string[] valores = item.Split('*');
+                            listCunas.Add(new LogsCunas() { IdPunto = idPunto, FechaCliente = Convert.ToDateTime(valores[0]), Cuna = valores[1] });
+                        }
+                    }
+
+                    SincroService serviceSincro = new SincroService();
+                    string error = string.Empty;
+                    bool enviado = true;
+                    if (listTracks.Any())
+                    {
+                        enviado = serviceSincro.BulkInsertLogTracksFechaCliente(listTracks.ToArray(), out error) && enviado;
+                    }
+                    if (listCunas.Any())
+                    {
+                        enviado = serviceSincro.BulkInsertLogCunasFechaCliente(listCunas.ToArray(), out error) && enviado;
+                    }
+
+                    if (enviado)
+                    {
+                        ioManagerOff.DeleteFileIni("intoff.init", false);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                TaldanorManager.SetLog("ERROR SENDLOGDATAOFFLINEINTOSERVERANDDELETEINTOFFINIT: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+        }
         #endregion
     }
 }
