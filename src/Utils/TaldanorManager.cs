@@ -382,7 +382,8 @@ namespace Taldanor.Net.Utils
         {
             try
             {
-                int Estado = 0;
+                // Without an active network card nothing is asked, and the point is not connected.
+                int Estado = (int)ConstManager.ValidState.NoConnected;
                 int id = DecriptorConvert(idPunto);
                 SincroService ws = new SincroService();
                 string[] macs = null;
