@@ -175,7 +175,7 @@ namespace SincroServer
             string valores = string.Join("; ", p.Select(kv => kv.Key + "=" + (kv.Value.HasElements
                 ? string.Join("|", kv.Value.Elements().Select(e => e.HasElements ? string.Join(",", e.Elements().Select(c => c.Name.LocalName + ":" + c.Value)) : e.Value))
                 : kv.Value.Value)));
-            File.AppendAllText(ficheroLog, op + " " + valores + Environment.NewLine);
+            File.AppendAllText(ficheroLog, op + " " + valores.Replace("\r", "").Replace("\n", "\\n") + Environment.NewLine);
         }
 
         static void Responder(HttpListenerContext ctx, int status, string tipo, string texto)
