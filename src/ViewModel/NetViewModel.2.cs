@@ -110,8 +110,8 @@ namespace Taldanor.Net.ViewModel
 
         /// <summary>
         /// Unlike the hot-channel handler, this one has no re-entry flag and does not stop the
-        /// timer while it works. A GC sync that runs longer than the interval can therefore overlap
-        /// the next tick.
+        /// timer while it works. A tick that comes while a GC sync still runs is dropped by
+        /// GetDataOfSincroGC's own insideTimerSincroGC guard.
         /// </summary>
         void _timerSincroGC_Elapsed(object sender, ElapsedEventArgs e)
         {

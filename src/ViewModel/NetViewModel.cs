@@ -1372,6 +1372,10 @@ namespace Taldanor.Net.ViewModel
         /// </summary>
         private void SetCurrentCanalFromGC()
         {
+            if (insideTimerReproGC)
+                return;
+            insideTimerReproGC = true;
+
             try
             {
                 DateTime ahora = DateTime.Now;
@@ -1428,6 +1432,10 @@ namespace Taldanor.Net.ViewModel
             catch (Exception ex)
             {
                 TaldanorManager.SetLog("ERROR SETCURRENTCANALFROMGC: " + DateTime.Now.ToString() + ", " + ex.Message);
+            }
+            finally
+            {
+                insideTimerReproGC = false;
             }
         }
         #endregion
