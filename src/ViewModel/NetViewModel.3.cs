@@ -156,7 +156,7 @@ namespace Taldanor.Net.ViewModel
                                                             (item.MinutoFinal == null ? string.Empty : item.MinutoFinal.ToString()) + "*" +
                                                             (item.MinutoConcreta == null ? string.Empty : item.MinutoConcreta.ToString()) + "*";
                                         }
-                                        else if (this.ListaCampanas.Count == count + 1)
+                                        else if (this.ListaCampanas.Count == this.ListaCampanas.IndexOf(item) + 1)
                                         {
                                             // This is the entry in the last list position, so
                                             // there is no following entry to compare with, and the
@@ -180,12 +180,12 @@ namespace Taldanor.Net.ViewModel
                                         }
                                         else
                                         {
-                                            // This looks at the list entry at index count + 1.
+                                            // This looks at the list entry after item.
                                             // When the next entry has the same campaign name, the
                                             // line is flagged "c", which marks a spot followed by
                                             // another one of the same campaign. Otherwise it is
                                             // flagged "f".
-                                            if (item.NombreCampana == this.ListaCampanas[(count + 1)].NombreCampana)
+                                            if (item.NombreCampana == this.ListaCampanas[(this.ListaCampanas.IndexOf(item) + 1)].NombreCampana)
                                             {
                                                 reg = "#campana#" + item.NombreCampana.ToString() + "*" +
                                                             item.FechaInicio.ToString() + "*" +

@@ -30,6 +30,7 @@ namespace Taldanor.Net.Tests
             Assert.Equal(new[] { "oferta.mp3", "oferta2.mp3", "verano.mp3" }, Directory.GetFiles(Carpeta("MediaCmp")).Select(Path.GetFileName).OrderBy(n => n));
             string[] lineas = File.ReadAllLines(Carpeta("cmp.init"));
             Assert.Equal(new[] { "Oferta", "Oferta", "Verano" }, lineas.Select(l => l.Split('*')[0].Replace("#campana#", "")));
+            // Ausente (missing on the server) sorts first: the second Oferta spot is still followed by Verano.
             Assert.Equal(new[] { "c", "f", "h" }, lineas.Select(l => l.Split('*')[15]));
             Assert.EndsWith("idEstado=" + (int)EstadoEnvioSincroGe330Setting.Error, Servidores.Llamadas("UpdateSincroGE330SettingEstado").Last());
             Assert.StartsWith("UpdateSincroGE330SettingEstado idPunto=101; miDescrip=GE_Centro: 1CAMP-CUNA: Oferta*", Servidores.Llamadas("UpdateSincroGE330SettingEstado").Last());
