@@ -137,6 +137,8 @@ namespace Taldanor.Net.ViewModel
                                     }
                                     else
                                     {
+                                        // Position in ListaCampanas of the entry after item.
+                                        int siguiente = this.ListaCampanas.IndexOf(item) + 1;
                                         if (item.NumberOfCunas == 1)
                                         {
                                             reg = "#campana#" + item.NombreCampana.ToString() + "*" +
@@ -156,7 +158,7 @@ namespace Taldanor.Net.ViewModel
                                                             (item.MinutoFinal == null ? string.Empty : item.MinutoFinal.ToString()) + "*" +
                                                             (item.MinutoConcreta == null ? string.Empty : item.MinutoConcreta.ToString()) + "*";
                                         }
-                                        else if (this.ListaCampanas.Count == this.ListaCampanas.IndexOf(item) + 1)
+                                        else if (this.ListaCampanas.Count == siguiente)
                                         {
                                             // This is the entry in the last list position, so
                                             // there is no following entry to compare with, and the
@@ -185,7 +187,7 @@ namespace Taldanor.Net.ViewModel
                                             // line is flagged "c", which marks a spot followed by
                                             // another one of the same campaign. Otherwise it is
                                             // flagged "f".
-                                            if (item.NombreCampana == this.ListaCampanas[(this.ListaCampanas.IndexOf(item) + 1)].NombreCampana)
+                                            if (item.NombreCampana == this.ListaCampanas[siguiente].NombreCampana)
                                             {
                                                 reg = "#campana#" + item.NombreCampana.ToString() + "*" +
                                                             item.FechaInicio.ToString() + "*" +
