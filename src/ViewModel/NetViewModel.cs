@@ -1651,18 +1651,23 @@ namespace Taldanor.Net.ViewModel
                     FtpManager ftpManager = new FtpManager();
                     string carpetaMediaOff = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"Motivanet\MediaOff");
                     string carpetaEstilos = Path.Combine(carpetaMediaOff, "EstilosOff/");
-                    List<string> nombresEstilos = new List<string>();
+                    Dictionary<string, List<string>> cancionesPorEstilo = new Dictionary<string, List<string>>();
                     List<int> idsCanales = new List<int>();
 
                     foreach (CanalOffModel canal in CurrentConfigOFFLINE.CanalesOff)
                     {
                         foreach (EstiloOffModel estilo in canal.EstilosOff)
                         {
+                            // A style shared by several channels is synced once. Each channel gets its own
+                            // copy of the song list (null after an FTP error), since CreatePlayList shuffles it.
                             List<string> canciones;
-                            iOManager.CreateFolderEstiloMediaOff_IfNoExists(estilo.Nombre);
-                            ftpManager.SyncroFolderOffLine(Path.Combine(carpetaEstilos, estilo.Nombre) + "/", ConstManager.FOLDERFTP_ESTILOS, estilo.Ruta, estilo.EspacioDisco, out canciones);
-                            estilo.CancionesMp3 = canciones;
-                            nombresEstilos.Add(estilo.Nombre);
+                            if (!cancionesPorEstilo.TryGetValue(estilo.Nombre, out canciones))
+                            {
+                                iOManager.CreateFolderEstiloMediaOff_IfNoExists(estilo.Nombre);
+                                ftpManager.SyncroFolderOffLine(Path.Combine(carpetaEstilos, estilo.Nombre) + "/", ConstManager.FOLDERFTP_ESTILOS, estilo.Ruta, estilo.EspacioDisco, out canciones);
+                                cancionesPorEstilo[estilo.Nombre] = canciones;
+                            }
+                            estilo.CancionesMp3 = (canciones != null) ? new List<string>(canciones) : null;
                         }
 
                         iOManager.CreateFolderCanalMediaOff_IfNoExists(canal.CanalId.ToString());
@@ -1670,7 +1675,7 @@ namespace Taldanor.Net.ViewModel
                         idsCanales.Add(canal.CanalId);
                     }
 
-                    ftpManager.DeleteOldDirectoriesInLocal(carpetaEstilos, nombresEstilos);
+                    ftpManager.DeleteOldDirectoriesInLocal(carpetaEstilos, cancionesPorEstilo.Keys.ToList());
                     ftpManager.DeleteOldDirectoriesInLocal(Path.Combine(carpetaMediaOff, "CanalesOff/"), idsCanales);
                     TaldanorManager.SetLog("SINCRO_FOLDER_OFFLINE: " + DateTime.Now.ToString() + ", Sincro de estilos OFFLINE realizada");
                 }
