@@ -98,6 +98,7 @@ namespace Taldanor.Net.Utils
         public IList<string> GetDirectoriesSEGURIDAD(string urlFTP)
         {
             IList<string> lstDirectories = null;
+            FtpWebResponse response = null;
 
             try
             {
@@ -105,15 +106,15 @@ namespace Taldanor.Net.Utils
                 ftpRequest.Method = WebRequestMethods.Ftp.ListDirectory;
 
                 ftpRequest.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
-                FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
+                response = (FtpWebResponse)ftpRequest.GetResponse();
 
                 StreamReader streamReader = new StreamReader(response.GetResponseStream());
 
                 lstDirectories = new List<string>();
 
                 string line = streamReader.ReadLine();
-                // Reading stops at the first empty line as well as at the end of the stream. Only
-                // WebException gives null; other exceptions reach the caller.
+                // Reading stops at the first empty line as well as at the end of the stream. Any
+                // error closes the response and gives null.
                 while (!string.IsNullOrEmpty(line))
                 {
                     string objDirectory = string.Empty;
@@ -135,13 +136,16 @@ namespace Taldanor.Net.Utils
 
                 return lstDirectories;
             }
-            catch (WebException ex)
+            catch (Exception ex)
             {
+                if (response != null)
+                    response.Close();
                 return null;
             }
         }
         private List<Fichero> getFicherosRemotosSEGURIDAD(string urlFTP, string carpetaLocal, out string myUrlFtp)
         {
+            FtpWebResponse response = null;
             try
             {
                 IList<string> listaCarpetas = GetDirectoriesSEGURIDAD(urlFTP);
@@ -149,21 +153,20 @@ namespace Taldanor.Net.Utils
                 List<Fichero> ficherosRemotos = new List<Fichero>();
                 myUrlFtp = string.Empty;
 
-                // When the folder list fails, one retry is made after 2 s. This call then returns
-                // an empty list without listing any files, so SyncroFolderSeguridad returns false.
+                // When the folder list fails, one retry is made after 2 s, and its list is used.
+                // If the retry fails too, the method returns null.
                 if (listaCarpetas == null)
                 {
                     Thread.Sleep(2000);
                     listaCarpetas = GetDirectoriesSEGURIDAD(urlFTP);
                 }
-                else
                 {
                     foreach (string carpeta in listaCarpetas)
                     {
-                        // The first listed folder whose name contains carpetaLocal anywhere is
-                        // used. If none matches, myUrlFtp stays empty, creating the request
-                        // throws, and the method returns null.
-                        if (carpeta.Contains(carpetaLocal))
+                        // The first listed folder named "<carpetaLocal>_..." is used. If none
+                        // matches, myUrlFtp stays empty, creating the request throws, and the
+                        // method returns null.
+                        if (carpeta.StartsWith(carpetaLocal + "_"))
                         {
                             string ca = Path.Combine(urlFTP, carpeta);
                             myUrlFtp = Path.Combine(ca, "seguridad/");
@@ -175,7 +178,7 @@ namespace Taldanor.Net.Utils
                     request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                     request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
 
-                    FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                    response = (FtpWebResponse)request.GetResponse();
 
                     Stream responseStream = response.GetResponseStream();
                     StreamReader reader = new StreamReader(responseStream);
@@ -184,13 +187,14 @@ namespace Taldanor.Net.Utils
                     do
                     {
                         line = reader.ReadLine();
-                        if (line != null)
+                        // A Unix listing's "total" line names no file and is skipped.
+                        if (line != null && !line.StartsWith("total "))
                         {
                             Fichero file = new Fichero();
 
-                            // Only lines with exactly this permission string use the Unix parser.
-                            // Any other line goes to the DOS parser.
-                            if (line.Contains("-rw-r--r--"))
+                            // Unix lines for files start with '-', whatever their permissions, and
+                            // use the Unix parser. Any other line goes to the DOS parser.
+                            if (line.StartsWith("-"))
                             {
                                 file = GetFicheroInfoFTPLINUX(line);
                             }
@@ -210,6 +214,8 @@ namespace Taldanor.Net.Utils
             }
             catch (Exception ex)
             {
+                if (response != null)
+                    response.Close();
                 myUrlFtp = string.Empty;
                 return null;
             }
@@ -282,7 +288,7 @@ namespace Taldanor.Net.Utils
                         if (!IsInList(listaLocal, sFRNombre, fr.Size, false))
                         {
                             //no queremos ficheros superiores a X megas en nuestra carpeta, por lo que comprobaremos el peso de la misma
-                            if (SobrePasaPesoCarpeta(urlLocal, (sizeDirectoryInMB * 1024)) || string.IsNullOrEmpty(sFRNombre))
+                            if (SobrePasaPesoCarpeta(urlLocal, sizeDirectoryInMB) || string.IsNullOrEmpty(sFRNombre))
                             {
                                 break;
                             }
@@ -359,15 +365,16 @@ namespace Taldanor.Net.Utils
                 catch (Exception ex)
                 {
                     // The error is logged only on the first failure. Up to three further attempts
-                    // follow, 1 s apart.
+                    // follow, 1 s apart, and the last one's list is returned: null when all fail.
                     if (numeroIntentosFilesRemotos == 0)
                         TaldanorManager.SetLog("ERROR en GETFICHEROSREMOTOSOFFLINE:  " + DateTime.Now.ToString() + ", " + ex.Message + ", URL USADA: " + urlFTP);
 
+                    ficherosRemotos = null;
                     if (numeroIntentosFilesRemotos < 3)
                     {
                         numeroIntentosFilesRemotos++;
                         Thread.Sleep(1000);
-                        getFicherosRemotosOFFLINE(urlFTP, carpetaLocal, out myUrlFtp);
+                        ficherosRemotos = getFicherosRemotosOFFLINE(urlFTP, carpetaLocal, out myUrlFtp);
                     }
                 }
                 numeroIntentosFilesRemotos = 0;
@@ -404,12 +411,16 @@ namespace Taldanor.Net.Utils
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
                 request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
 
+                bool descargado = true;
+                WebResponse response = null;
+                FileStream writeStream = null;
                 try
                 {
-                    Stream responseStream = request.GetResponse().GetResponseStream();
+                    response = request.GetResponse();
+                    Stream responseStream = response.GetResponseStream();
 
                     // FileMode.Create overwrites an existing local file of the same name.
-                    FileStream writeStream = new FileStream(urlFile, FileMode.Create);
+                    writeStream = new FileStream(urlFile, FileMode.Create);
 
                     int Length = 8192;
                     Byte[] buffer = new Byte[Length];
@@ -424,18 +435,29 @@ namespace Taldanor.Net.Utils
                     responseStream.Dispose();
                     request = null;
                     writeStream.Close();
+                    response.Close();
                 }
                 catch (Exception ex)
                 {
+                    // A failed transfer closes what it opened and deletes the partial file; the
+                    // result is that of the last attempt.
+                    if (response != null)
+                        response.Close();
+                    if (writeStream != null)
+                    {
+                        writeStream.Close();
+                        File.Delete(urlFile);
+                    }
+                    descargado = false;
                     if (numeroIntentos < 3)
                     {
                         numeroIntentos++;
                         Thread.Sleep(1000);
-                        DownLoadFiles(urlLocal, urlFTP, fichero);
+                        descargado = DownLoadFiles(urlLocal, urlFTP, fichero);
                     }
                 }
                 numeroIntentos = 0;
-                return true;
+                return descargado;
             }
             catch (Exception ex)
             {
@@ -446,21 +468,23 @@ namespace Taldanor.Net.Utils
         
         /// <summary>
         /// Takes full local and remote paths as given. No folder containment check or URL
-        /// normalization is applied, and any error gives false.
+        /// normalization is applied, and any error gives false and deletes a partial file.
         /// </summary>
         public bool DownLoadFiles(string urlLocalFichero, string urlFTPFichero)
         {
+            string urlFile = urlLocalFichero;
+            WebResponse response = null;
+            FileStream writeStream = null;
             try
             {
-                string urlFile = urlLocalFichero;
-
                 FtpWebRequest request = (FtpWebRequest)WebRequest.Create(urlFTPFichero);
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
                 request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
 
-                Stream responseStream = request.GetResponse().GetResponseStream();
+                response = request.GetResponse();
+                Stream responseStream = response.GetResponseStream();
 
-                FileStream writeStream = new FileStream(urlFile, FileMode.Create);
+                writeStream = new FileStream(urlFile, FileMode.Create);
 
                 int Length = 8192;
                 Byte[] buffer = new Byte[Length];
@@ -473,10 +497,18 @@ namespace Taldanor.Net.Utils
                 }
                 responseStream.Close();
                 writeStream.Close();
+                response.Close();
                 return true;
             }
             catch (Exception ex)
             {
+                if (response != null)
+                    response.Close();
+                if (writeStream != null)
+                {
+                    writeStream.Close();
+                    File.Delete(urlFile);
+                }
                 return false;
             }
         }        
@@ -601,14 +633,14 @@ namespace Taldanor.Net.Utils
         #region métodos extra
   
         /// <summary>
-        /// Only the name is compared. lSize and compareSize are never read, so a local file with
-        /// the same name counts as present whatever its size, and it is not downloaded again.
+        /// Compares the name, and the size too when compareSize is true, so a file of the same
+        /// name whose size changed counts as missing and is downloaded again.
         /// </summary>
         private bool IsInList(List<Fichero> lista, string sName, long? lSize,bool compareSize=true)
         {
             foreach (Fichero f in lista)
             {
-                if (f.Nombre == sName)
+                if (f.Nombre == sName && (!compareSize || f.Size == lSize))
                 {
                     return true;
                 }
@@ -678,8 +710,8 @@ namespace Taldanor.Net.Utils
             try
             {
                 // Runs of spaces are replaced longest first so that Split(' ') yields one token
-                // per column. The name starts at token 8. Tokens are joined with no separator, so
-                // a directory name containing spaces comes back without them.
+                // per column. The name starts at token 8, and its tokens are joined with single
+                // spaces.
                 infoInicial = infoInicial.Replace("          ", " ");
                 infoInicial = infoInicial.Replace("         ", " ");
                 infoInicial = infoInicial.Replace("        ", " ");
@@ -697,7 +729,7 @@ namespace Taldanor.Net.Utils
                     string name = string.Empty;
                     for (int p = 8; p < arr.Length; p++)
                     {
-                        name += arr[p];
+                        name += (name == string.Empty ? "" : " ") + arr[p];
                     }
                     infoFinal = name;
                 }

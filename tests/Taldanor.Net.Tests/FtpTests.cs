@@ -50,12 +50,19 @@ namespace Taldanor.Net.Tests
         public void CarpetasDeSeguridad_DescargaYBorraLasDeCanalesQueNoEstan()
         {
             Directory.CreateDirectory(Carpeta("Media/99"));
+            Directory.CreateDirectory(Carpeta("Media/11"));
+            File.WriteAllText(Carpeta("Media/11/aviso_pop.mp3"), "antiguo");
             var vm = NuevoViewModel();
-            vm.ListaEntidades = new ObservableCollection<NetModel> { new NetModel { Id = 11 }, new NetModel { Id = 12 } };
+            // Channel 1 has no folder on the server (11_Pop and 12_Rock only contain its id).
+            vm.ListaEntidades = new ObservableCollection<NetModel> { new NetModel { Id = 11 }, new NetModel { Id = 12 }, new NetModel { Id = 1 } };
             Llamar(vm, "SincroFolderSegFTP");
 
             Assert.Equal(new[] { "aviso_pop.mp3", "cierre_pop.mp3" }, Directory.GetFiles(Carpeta("Media/11")).Select(Path.GetFileName).OrderBy(n => n));
+            // A file of the same name and another size is downloaded again.
+            Assert.Equal(File.ReadAllText(Path.Combine(Servidores.CarpetaFtp, "canales/11_Pop/seguridad/aviso_pop.mp3")), File.ReadAllText(Carpeta("Media/11/aviso_pop.mp3")));
+            // aviso_rock.mp3 is listed as -rwxr-xr-x.
             Assert.Equal(new[] { "aviso_rock.mp3" }, Directory.GetFiles(Carpeta("Media/12")).Select(Path.GetFileName));
+            Assert.Empty(Directory.GetFiles(Carpeta("Media/1")));
             Assert.False(Directory.Exists(Carpeta("Media/99")));
         }
 
@@ -140,6 +147,32 @@ namespace Taldanor.Net.Tests
             Assert.False(File.Exists(Carpeta("Media/aviso_pop.mp3")));
             Assert.True(new FtpManager().DownLoadFiles(carpeta, "ftp://localhost:2121/canales/11_Pop/seguridad/", "aviso_pop.mp3"));
             Assert.True(File.Exists(Carpeta("Media/11/aviso_pop.mp3")));
+            Assert.False(new FtpManager().DownLoadFiles(carpeta, "ftp://localhost:2121/canales/11_Pop/seguridad/", "noexiste.mp3"));
+        }
+
+        [Fact]
+        public void EstiloOffline_LimiteEnMegasYReintentoDelListado()
+        {
+            string carpeta = Carpeta("MediaOff/EstilosOff/Rock/");
+            Directory.CreateDirectory(carpeta);
+            File.WriteAllBytes(carpeta + "grande.mp3", new byte[2 * 1024 * 1024]);
+            List<string> canciones;
+            Assert.True(new FtpManager().SyncroFolderOffLine(carpeta, "ftp://localhost:2121/offline/", "rock", 1, out canciones));
+            Assert.Equal(new[] { "grande.mp3" }, canciones);
+
+            // The style folder appears on the server while the first listing has already failed.
+            string remota = Path.Combine(Servidores.CarpetaFtp, "offline/tarde");
+            try
+            {
+                var aparece = System.Threading.Tasks.Task.Delay(300).ContinueWith(t => { Directory.CreateDirectory(remota); File.WriteAllText(Path.Combine(remota, "Lince - Tema.mp3"), "tema"); });
+                Assert.True(new FtpManager().SyncroFolderOffLine(Carpeta("MediaOff/EstilosOff/Tarde/"), "ftp://localhost:2121/offline/", "tarde", 100, out canciones));
+                aparece.Wait();
+                Assert.Equal(new[] { "Lince - Tema.mp3" }, canciones);
+            }
+            finally
+            {
+                if (Directory.Exists(remota)) Directory.Delete(remota, true);
+            }
         }
 
         [Fact]

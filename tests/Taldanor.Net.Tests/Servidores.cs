@@ -20,6 +20,8 @@ namespace Taldanor.Net.Tests
     public class ServidoresFixture : IDisposable
     {
         public readonly string LogServicio = Path.Combine(Path.GetTempPath(), "sincroserver-" + Guid.NewGuid() + ".log");
+        /// <summary>The folder that the FTP server serves (stubs/ftp).</summary>
+        public readonly string CarpetaFtp;
         private readonly Process _sincroServer;
         private readonly Process _ftpServer;
 
@@ -32,7 +34,8 @@ namespace Taldanor.Net.Tests
             }
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SincroServer.exe");
             _sincroServer = Iniciar("exec mono '" + exe + "' '" + Path.Combine(raiz, "stubs/SincroServer/puntos.xml") + "' '" + LogServicio + "'");
-            _ftpServer = Iniciar("exec /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u FTP_USER -P FTP_PASSWORD -d '" + Path.Combine(raiz, "stubs/ftp") + "'");
+            CarpetaFtp = Path.Combine(raiz, "stubs/ftp");
+            _ftpServer = Iniciar("exec /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u FTP_USER -P FTP_PASSWORD -d '" + CarpetaFtp + "'");
             Esperar(8085);
             Esperar(2121);
         }
