@@ -120,8 +120,11 @@ namespace Taldanor.Net.Utils
             StreamReader read = new StreamReader(file);
             for (int i = 1; i <= 50; ++i)
             {
-                fileOff = read.ReadLine();
-                if (i == factor && fileOff != null) break;
+                // A shorter file gives its last line.
+                string linea = read.ReadLine();
+                if (linea == null) break;
+                fileOff = linea;
+                if (i == factor) break;
             }
             read.Close();
             if (fileOff != null) fileOff = fileOff.Replace("#fileoff#", string.Empty);
@@ -269,6 +272,7 @@ namespace Taldanor.Net.Utils
                 //Volvemos a leer el texto
                 StreamReader read = new StreamReader(file);
                 var rtext = read.ReadToEnd();
+                read.Close();
 
                 var indexIni = rtext.IndexOf("#canal#");
                 var pIni = rtext.Substring(0, indexIni);
@@ -277,8 +281,6 @@ namespace Taldanor.Net.Utils
                 else if (pFin.IndexOf(canalReemplazo + "\r\n") != -1) pFin = pFin.Replace(canalReemplazo + "\r\n", "");
                 else pFin = pFin.Replace("\r\n" + canalReemplazo, "");
                 var text = pIni + canalReemplazo + "\r\n" + pFin;
-
-                read.Close();
 
                 //Escribimos el nuevo valor
                 StreamWriter sw = new StreamWriter(file);
@@ -473,12 +475,12 @@ namespace Taldanor.Net.Utils
                         Directory.CreateDirectory(folderPath);
                         GrantAccess(folderPath);
                     }
-                    GrantAccess(newMediaFolder);
                     if (!Directory.Exists(newMediaFolder))
                     {
                         TaldanorManager.SetLog("CREATEFOLDER CanalId: " + DateTime.Now + ", " + nombreCarpeta);
                         Directory.CreateDirectory(newMediaFolder);
                     }
+                    GrantAccess(newMediaFolder);
                 }
             }
             catch (Exception) { }
@@ -498,12 +500,12 @@ namespace Taldanor.Net.Utils
                         Directory.CreateDirectory(folderPath);
                         GrantAccess(folderPath);
                     }
-                    GrantAccess(newMediaFolder);
                     if (!Directory.Exists(newMediaFolder))
                     {
                         TaldanorManager.SetLog("CREATEFOLDER ESTILOID: " + DateTime.Now + ", " + nombreCarpeta);
                         Directory.CreateDirectory(newMediaFolder);
                     }
+                    GrantAccess(newMediaFolder);
                 }
             }
             catch (Exception) { }
@@ -662,7 +664,7 @@ namespace Taldanor.Net.Utils
             if (File.Exists(fileVersionLocalPath))
             {
                 file = fileVersionLocalPath;
-                currentVersionStr = ReadLineByWord("ApplicationVersion=");
+                currentVersionStr = ReadLineByWord("ApplicationVersion=") ?? string.Empty;
                 currentVersionStr = currentVersionStr.Replace(".", "");
             }
 
@@ -694,7 +696,7 @@ namespace Taldanor.Net.Utils
                 }
 
 
-                if (urlFTP != string.Empty)
+                if (!string.IsNullOrEmpty(urlFTP) && urlFTP.Contains("mtn.txt"))
                 {
                     urlFTP = urlFTP.Replace("http", "ftp");
                     var pos = urlFTP.IndexOf("mtn.txt");
@@ -941,6 +943,8 @@ namespace Taldanor.Net.Utils
                         if (estiloRellenado.CancionesMp3 == null || estiloRellenado.CancionesMp3.Count < 10)
                             hastaCanciones = false;
                     }
+                    // Sin canciones escritas se conserva la playlist anterior
+                    creatAllPlaylist = hastaCanciones;
 
                     if (hastaCanciones)
                     {
@@ -977,9 +981,10 @@ namespace Taldanor.Net.Utils
                                         else
                                         {
                                             var valido = false;
+                                            var intentos = 0;
                                             while (!valido)
                                             {
-                                                // Controlo que el autor no se repita mucho
+                                                // Controlo que el autor no se repita mucho; tras una vuelta entera a la lista se acepta la canción
                                                 mydic.TryGetValue(estilo.Nombre.Trim(), out cancionesfileOff);
                                                 if (cancionesfileOff >= numMaxCanciones)
                                                 {
@@ -989,7 +994,7 @@ namespace Taldanor.Net.Utils
 
                                                 cancion = estilo.CancionesMp3[cancionesfileOff];
                                                 var autoFormateado = cancion.Split(new char[] { '-' })[0].Trim();
-                                                if (!sUltimos10Autores.Contains(autoFormateado))
+                                                if (!sUltimos10Autores.Contains(autoFormateado) || ++intentos >= numMaxCanciones)
                                                 {
                                                     valido = true;
                                                 }
@@ -1031,7 +1036,7 @@ namespace Taldanor.Net.Utils
                         }
                     }
 
-                    if (File.Exists(Path.Combine(fileCanciones, "plsaux.init")))
+                    if (creatAllPlaylist && File.Exists(Path.Combine(fileCanciones, "plsaux.init")))
                     {
                         if (File.Exists(Path.Combine(fileCanciones, "pls.init")))
                         {

@@ -44,7 +44,8 @@ namespace Taldanor.Net.Utils
                     {
                         string[] channelSplit = rSearchText.Split(';');
 
-                        if (!channelSplit.Contains(channel.Id.ToString() + "*" + channel.NombreCanal + "*" + channel.IP))
+                        // Stored entries carry five fields; the channel is matched on the first three.
+                        if (!channelSplit.Any(c => string.Join("*", c.Split('*').Take(3)) == channel.Id.ToString() + "*" + channel.NombreCanal + "*" + channel.IP))
                         {
                             WriteChannel(myIoSncWrt, channel);
                         }

@@ -120,6 +120,10 @@ namespace Taldanor.Net.Utils
                // For a non-ftp scheme the cast to FtpWebRequest throws InvalidCastException, which
                // the catch turns into false.
                myRequest = (FtpWebRequest)WebRequest.Create(sUrlPing);
+               // The server is asked for a listing, so an unreachable server gives false.
+               myRequest.Method = WebRequestMethods.Ftp.ListDirectory;
+               myRequest.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+               myRequest.GetResponse().Close();
                
                return true;
            }
@@ -712,9 +716,8 @@ namespace Taldanor.Net.Utils
                         SincroCamp[] sincroCamps = ws.GetDataCmpIfIsActivebyMAC(mac, out id);
                         if (sincroCamps != null )
                         {
-                            // FechaFinal.Value throws when any campaign has no end date. The whole
-                            // method then ends in the catch and returns false.
-                            ObservableCollection<GEModel> GECol = new ObservableCollection<GEModel>(sincroCamps.Select(c => new GEModel() { IdCampana = c.IdCampana.ToString(), NombreCampana = c.NombreCampana, FechaInicio = c.FechaInicio, FechaFinal = c.FechaFinal.Value, URLFicheroFisico = c.URLFicheroFisico, HoraInicio = c.HoraInicio, MinutoInicio = c.MinutoInicio, HoraFinal = c.HoraFinal, MinutoFinal = c.MinutoFinal, HoraConcreta = c.HoraConcreta, MinutoConcreta = c.MinutoConcreta, DayL = c.DayL, DayM = c.DayM, DayX = c.DayX, DayJ = c.DayJ, DayV = c.DayV, DayS = c.DayS, DayD = c.DayD, IdCunaPeriodicidad = c.IdCunaPeriodicidad, NumCancEspera = c.NumCancEspera, IdCuna = c.IdCuna.ToString(), Mp3InLocal = TaldanorManager.ChangeURLToLocal(c.URLFicheroFisico), NumberOfCunas = c.NumberOfCunas }).ToList());
+                            // A campaign without an end date keeps a null FechaFinal.
+                            ObservableCollection<GEModel> GECol = new ObservableCollection<GEModel>(sincroCamps.Select(c => new GEModel() { IdCampana = c.IdCampana.ToString(), NombreCampana = c.NombreCampana, FechaInicio = c.FechaInicio, FechaFinal = c.FechaFinal, URLFicheroFisico = c.URLFicheroFisico, HoraInicio = c.HoraInicio, MinutoInicio = c.MinutoInicio, HoraFinal = c.HoraFinal, MinutoFinal = c.MinutoFinal, HoraConcreta = c.HoraConcreta, MinutoConcreta = c.MinutoConcreta, DayL = c.DayL, DayM = c.DayM, DayX = c.DayX, DayJ = c.DayJ, DayV = c.DayV, DayS = c.DayS, DayD = c.DayD, IdCunaPeriodicidad = c.IdCunaPeriodicidad, NumCancEspera = c.NumCancEspera, IdCuna = c.IdCuna.ToString(), Mp3InLocal = TaldanorManager.ChangeURLToLocal(c.URLFicheroFisico), NumberOfCunas = c.NumberOfCunas }).ToList());
 
 
                             if (GECol != null)
@@ -727,7 +730,8 @@ namespace Taldanor.Net.Utils
                                 // Campaigns are processed sorted by name, and cont counts only the
                                 // ones whose download succeeded. The first such line is written
                                 // with Write; the rest are appended with WriteNWL.
-                                foreach (var ge in GECol.OrderBy(c => c.NombreCampana))
+                                List<GEModel> ordenadas = GECol.OrderBy(c => c.NombreCampana).ToList();
+                                foreach (var ge in ordenadas)
                                 {
                                     if (!string.IsNullOrEmpty(ge.URLFicheroFisico))
                                     {
@@ -786,12 +790,10 @@ namespace Taldanor.Net.Utils
                                                 }
                                                 else
                                                 {
-                                                    // GECol[cont + 1] looks at the original, unsorted
-                                                    // collection, while cont counts sorted and
-                                                    // downloaded items. The neighbour compared here may
-                                                    // therefore be a different campaign from the one
-                                                    // that follows in the loop.
-                                                    if ((GECol.Count > (cont + 1)) && ((ge.NombreCampana == GECol[(cont + 1)].NombreCampana)))
+                                                    // The neighbour is the campaign that follows ge in
+                                                    // name order, whatever was downloaded.
+                                                    int siguiente = ordenadas.IndexOf(ge) + 1;
+                                                    if ((ordenadas.Count > siguiente) && ((ge.NombreCampana == ordenadas[siguiente].NombreCampana)))
                                                     {
                                                         sCMPContent = "#campana#" + ge.NombreCampana.ToString() + "*" + ge.FechaInicio + "*" + ge.FechaFinal
                                                                                 + "*" + ge.HoraInicio + "*" + ge.HoraFinal + "*" + ge.Mp3InLocal.ToString() + "*" + ge.DayL + "*" + ge.DayM + "*" + ge.DayX + "*" + ge.DayJ

@@ -64,6 +64,7 @@ namespace Taldanor.Net.Tests
             Assert.Equal(new[] { "aviso_rock.mp3" }, Directory.GetFiles(Carpeta("Media/12")).Select(Path.GetFileName));
             Assert.Empty(Directory.GetFiles(Carpeta("Media/1")));
             Assert.False(Directory.Exists(Carpeta("Media/99")));
+            Assert.False(TaldanorManager.IsConnectToInternetToFTP("ftp://localhost:2199/canales/"));
         }
 
         [Fact]
@@ -196,6 +197,14 @@ namespace Taldanor.Net.Tests
             {
                 Assert.Equal(10, canciones.Skip(i).Take(10).Select(c => c.Split('-')[0].Trim()).Distinct().Count());
             }
+
+            // A short style with a single author still ends; a channel under ten songs keeps the old playlist.
+            estilos[1].CancionesMp3 = new List<string> { "Solo - Uno.mp3", "Solo - Dos.mp3" };
+            var creacion = System.Threading.Tasks.Task.Run(() => new IOManager().CreatePlayList("40", estilos));
+            Assert.True(creacion.Wait(20000) && creacion.Result);
+            string anterior = File.ReadAllText(Carpeta("MediaOff/CanalesOff/40/pls.init"));
+            Assert.False(new IOManager().CreatePlayList("40", estilos.Take(1).Select(e => new EstiloOffModel { Nombre = e.Nombre, CancionesMp3 = largo.Take(5).ToList() }).ToList()));
+            Assert.Equal(anterior, File.ReadAllText(Carpeta("MediaOff/CanalesOff/40/pls.init")));
         }
     }
 }
