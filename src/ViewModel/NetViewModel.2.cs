@@ -607,8 +607,9 @@ namespace Taldanor.Net.ViewModel
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                TaldanorManager.SetLog("ERROR GETDATAOFSINCROCONFIGMUSICALONLYFROMWS: " + DateTime.Now.ToString() + ", " + ex.Message);
             }
         }
         #endregion

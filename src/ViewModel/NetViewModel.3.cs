@@ -19,7 +19,8 @@ namespace Taldanor.Net.ViewModel
         /// Downloads every scheduled spot with a file URL into the shared MediaCmp folder and
         /// writes one '*'-separated line per downloaded spot to cmp.init. It then deletes local
         /// files no longer referenced by ListaCampanas and reports the result for idPunto to
-        /// SincroService. Exceptions are logged and rethrown to the caller.
+        /// SincroService. Returns false without a connection or when a download failed.
+        /// Exceptions are logged and rethrown to the caller.
         /// </summary>
         private bool SincroFolderCampanasFTPAndWriteCMPINIT(int idPunto)
         {
@@ -309,9 +310,9 @@ namespace Taldanor.Net.ViewModel
                         // The log entry is written after the report, whatever state was sent.
                         TaldanorManager.SetLog("SINCRO_GRUPOSEMISION: " + DateTime.Now.ToString() + ", Sincro de Grupos de Emision realizada");
                     }
-
-                    estado = false;
                 }
+                else
+                    estado = false;
 
                 return estado;
             }

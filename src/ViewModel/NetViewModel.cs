@@ -607,7 +607,7 @@ namespace Taldanor.Net.ViewModel
                 }
                 catch (Exception ex) 
                 { 
-
+                    TaldanorManager.SetLog("ERROR NETVIEWMODEL: " + DateTime.Now.ToString() + ", " + ex.Message);
                 }
 
                 IsFirstTime = false;
@@ -1030,12 +1030,11 @@ namespace Taldanor.Net.ViewModel
                 {
                     //OFFLINE
                     string nombreCanal = String.Empty;
-                    // FirstOrDefault returns null when no CanalesOff entry matches
-                    // CurrentEntidad.Id. Reading CanalNombre then throws, and the catch below only
-                    // logs it, so no state is saved on that tick.
+                    // When no CanalesOff entry matches CurrentEntidad.Id the name stays empty and the
+                    // state is sent without it.
                     if (CurrentConfigOFFLINE != null && CurrentConfigOFFLINE.CanalesOff.Any() && CurrentEntidad != null)
                     {
-                        nombreCanal = CurrentConfigOFFLINE.CanalesOff.FirstOrDefault(c => c.CanalId == CurrentEntidad.Id).CanalNombre;
+                        nombreCanal = CurrentConfigOFFLINE.CanalesOff.FirstOrDefault(c => c.CanalId == CurrentEntidad.Id)?.CanalNombre;
                     }
                     if (!String.IsNullOrEmpty(nombreCanal))
                     {

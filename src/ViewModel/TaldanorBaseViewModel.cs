@@ -5,7 +5,7 @@ namespace Taldanor.Net.ViewModel
 {
     /// <summary>
     /// Holds display texts shared by the application's screens. The four editable properties store
-    /// a new value only when it differs from the current one.
+    /// a new value, and notify it, only when it differs from the current one.
     /// </summary>
     public class TaldanorBaseViewModel : BaseInpc, ITaldanorBaseViewModel
     {
@@ -22,6 +22,7 @@ namespace Taldanor.Net.ViewModel
                 if (this._iconImageURL != value)
                 {
                     this._iconImageURL = value;
+                    OnPropertyChanged("IconImageURL");
                 }
             }
         }
@@ -33,6 +34,7 @@ namespace Taldanor.Net.ViewModel
                 if (this._title != value)
                 {
                     this._title = value;
+                    OnPropertyChanged("Title");
                 }
             }
         }
@@ -44,6 +46,7 @@ namespace Taldanor.Net.ViewModel
                 if (this._subTitle != value)
                 {
                     this._subTitle = value;
+                    OnPropertyChanged("SubTitle");
                 }
             }
         }
@@ -55,6 +58,7 @@ namespace Taldanor.Net.ViewModel
                 if (this._description != value)
                 {
                     this._description = value;
+                    OnPropertyChanged("Description");
                 }
             }
         }

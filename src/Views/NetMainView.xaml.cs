@@ -77,6 +77,7 @@ namespace Taldanor.Net.Views
                         System.Drawing.Icon iconimage = new System.Drawing.Icon(@"Repository/Images/LogoTaldanor.ico");
                         notify.Visible = true;
                         notify.Icon = iconimage;
+                        this.Closed += (sender, arg) => notify.Dispose();
                         notify.Click += (sender, arg) =>
                         {
                             this.Show();
@@ -113,6 +114,7 @@ namespace Taldanor.Net.Views
                                     TaldanorManager.TaldanorErrorManager("Compruebe su conexion a internet. Sin sistema de seguridad ni contenidos offline. El programa se cerrará. [M006]");
                                     System.Windows.Forms.Application.Exit();
                                     this.Close();
+                                    return;
                                 }
 
                                  MyUCNet.lblTituloCanal.Text = "Esperando seguridad, espere...";
@@ -185,6 +187,7 @@ namespace Taldanor.Net.Views
                                 Ping p1 = new Ping();
                                 string host = "sync.example";
                                 PingReply reply = p1.Send(host, 3000);
+                                p1.Dispose();
                                 if (reply.Status == IPStatus.Success)
                                 {
                                     if (TaldanorManager.IsIdPuntoInactive(myIdPuntoEnc))
@@ -361,7 +364,7 @@ namespace Taldanor.Net.Views
                 IOManager myUpdaterIO = new IOManager(sURLwww, false);
                 sUrl = myUpdaterIO.ReadLineByWord("URL=");
 
-                if (sUrl != string.Empty)
+                if (!string.IsNullOrEmpty(sUrl) && sUrl.Contains("mtn.txt"))
                 {
                     sUrl = sUrl.Replace(@"http", "ftp");
                     var i = sUrl.IndexOf("mtn.txt");

@@ -39,11 +39,13 @@ namespace Taldanor.Net.Tests
         [Fact]
         public void Campanas_TodasDescargadasInformaListo()
         {
-            Llamar(NuevoViewModel(), "GetDataOfSincroCampanasAndFTPData", 202);
+            var vm = NuevoViewModel();
+            Llamar(vm, "GetDataOfSincroCampanasAndFTPData", 202);
 
             Assert.True(File.Exists(Carpeta("MediaCmp/rebajas.mp3")));
             Assert.Single(File.ReadAllLines(Carpeta("cmp.init")));
             Assert.EndsWith("idEstado=" + (int)EstadoEnvioSincroGe330Setting.ListoRealizarCertificacionRelativa, Servidores.Llamadas("UpdateSincroGE330SettingEstado").Last());
+            Assert.True((bool)Llamar(vm, "SincroFolderCampanasFTPAndWriteCMPINIT", 202));
         }
 
         [Fact]
