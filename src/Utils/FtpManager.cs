@@ -154,12 +154,13 @@ namespace Taldanor.Net.Utils
                 myUrlFtp = string.Empty;
 
                 // When the folder list fails, one retry is made after 2 s, and its list is used.
-                // If the retry fails too, the method returns null.
+                // If the retry fails too, no files are listed and the list stays empty.
                 if (listaCarpetas == null)
                 {
                     Thread.Sleep(2000);
                     listaCarpetas = GetDirectoriesSEGURIDAD(urlFTP);
                 }
+                if (listaCarpetas != null)
                 {
                     foreach (string carpeta in listaCarpetas)
                     {
@@ -439,15 +440,8 @@ namespace Taldanor.Net.Utils
                 }
                 catch (Exception ex)
                 {
-                    // A failed transfer closes what it opened and deletes the partial file; the
-                    // result is that of the last attempt.
-                    if (response != null)
-                        response.Close();
-                    if (writeStream != null)
-                    {
-                        writeStream.Close();
-                        File.Delete(urlFile);
-                    }
+                    // The result is that of the last attempt.
+                    CierraDescargaFallida(response, writeStream, urlFile);
                     descargado = false;
                     if (numeroIntentos < 3)
                     {
@@ -502,16 +496,25 @@ namespace Taldanor.Net.Utils
             }
             catch (Exception ex)
             {
-                if (response != null)
-                    response.Close();
-                if (writeStream != null)
-                {
-                    writeStream.Close();
-                    File.Delete(urlFile);
-                }
+                CierraDescargaFallida(response, writeStream, urlFile);
                 return false;
             }
         }        
+
+        /// <summary>
+        /// After a failed transfer, closes the response and the local file, and deletes the
+        /// partial file when one was created.
+        /// </summary>
+        private void CierraDescargaFallida(WebResponse response, FileStream writeStream, string urlFile)
+        {
+            if (response != null)
+                response.Close();
+            if (writeStream != null)
+            {
+                writeStream.Close();
+                File.Delete(urlFile);
+            }
+        }
         #endregion
 
         #region Funcionalidad Local
