@@ -110,7 +110,7 @@ namespace Taldanor.Net.Utils
 
             return fileOff;
         }
-        public string ReadLineByRandonNum()
+        public string ReadLineByRandomNum()
         {
             //Random
             var rnd = new Random();
@@ -929,7 +929,7 @@ namespace Taldanor.Net.Utils
 
                     foreach (var estilo in listaEstilosOffDelCanal)
                     {
-                        ObservableCollection.OrdenaPLS<string>(estilo.CancionesMp3);
+                        PlayListManager.OrdenaPLS(estilo.CancionesMp3);
                     }
                     var numMaxCanciones = listaEstilosOffDelCanal.Max(e => e.CancionesMp3.Count);
                     var nMaxEstilo = listaEstilosOffDelCanal.Distinct().FirstOrDefault(e => e.CancionesMp3.Count == numMaxCanciones).Nombre;

@@ -552,7 +552,7 @@ namespace Taldanor.Net.Utils
             return (runningProcess.ToList().Count > 0) ? true : false;
         }
 
-        public static void KillAllProccessTaldanorNet()
+        public static void KillAllProcessTaldanorNet()
         {
             try
             {
@@ -1053,7 +1053,7 @@ namespace Taldanor.Net.Utils
                         }
                         else
                         {
-                            readfile = ioManager.ReadLineByRandonNum();
+                            readfile = ioManager.ReadLineByRandomNum();
                         }
 
                         if (readfile != null)

@@ -569,7 +569,7 @@ namespace Taldanor.Net.ViewModel
                     _timer1MINTeamviewerRemoto.Interval = 1000*60; //1 milisegundos * 60 seg (1 minuto)
                     _timer1MINTeamviewerRemoto.Elapsed += _timer1MINTeamviewerRemoto_Elapsed;
 
-                    if (HasSINCROTEAMVIWEWERFunctionality())  // SINCRO TEAMVIEWER REMOTO
+                    if (HasSINCROTEAMVIEWERFunctionality())  // SINCRO TEAMVIEWER REMOTO
                     {
                         _timer1MINTeamviewerRemoto.Start();
                     }
@@ -813,7 +813,7 @@ namespace Taldanor.Net.ViewModel
             return false;
         }
 
-        public bool HasSINCROTEAMVIWEWERFunctionality()
+        public bool HasSINCROTEAMVIEWERFunctionality()
         {
             if ((Application.Current.Resources["SINCRO_TEAMVIEWER"] != null) && ((bool)Application.Current.Resources["SINCRO_TEAMVIEWER"]))
             {

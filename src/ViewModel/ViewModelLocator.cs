@@ -7,16 +7,16 @@ namespace Taldanor.Net.ViewModel
     public class ViewModelLocator
     {
         //TaldanorBaseViewModel
-        private static TaldanorBaseViewModel _taldanorBaseViewModelName;
+        private static TaldanorBaseViewModel _taldanorBaseViewModel;
 
         public static TaldanorBaseViewModel TaldanorBaseViewModelStatic
         {
             get
             {
-                if (_taldanorBaseViewModelName == null)
+                if (_taldanorBaseViewModel == null)
                     CreateTaldanorBaseViewModel();
 
-                return _taldanorBaseViewModelName;
+                return _taldanorBaseViewModel;
             }
         }
         public TaldanorBaseViewModel TaldanorBaseViewModel
@@ -32,15 +32,15 @@ namespace Taldanor.Net.ViewModel
         /// </summary>
         public static void ClearTaldanorBaseViewModel()
         {
-            _taldanorBaseViewModelName = null;
+            _taldanorBaseViewModel = null;
         }
         /// <summary>
         /// Does nothing if an instance already exists.
         /// </summary>
         public static void CreateTaldanorBaseViewModel()
         {
-            if (_taldanorBaseViewModelName == null)
-                _taldanorBaseViewModelName = new TaldanorBaseViewModel();
+            if (_taldanorBaseViewModel == null)
+                _taldanorBaseViewModel = new TaldanorBaseViewModel();
         }
 
         /// <summary>

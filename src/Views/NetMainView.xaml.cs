@@ -70,7 +70,7 @@ namespace Taldanor.Net.Views
 
                         if (TaldanorManager.IsTaldanorNetRunning())
                         {
-                            TaldanorManager.KillAllProccessTaldanorNet();
+                            TaldanorManager.KillAllProcessTaldanorNet();
                         }
                         System.Windows.Forms.NotifyIcon notify = new System.Windows.Forms.NotifyIcon();
 

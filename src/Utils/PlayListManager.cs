@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Taldanor.Net.Utils
 {
-    public static class ObservableCollection
+    public static class PlayListManager
     {
         private static readonly Random _random = new Random();
 
