@@ -11,7 +11,7 @@ namespace Taldanor.Net.Utils
     {
         /// <summary>
         /// Column positions of a Unix listing line once repeated spaces are collapsed. The parsers
-        /// use 4 for size and 8 for the start of the name.
+        /// read the size and the start of the name by these positions.
         /// </summary>
         private enum campo
         {
@@ -727,10 +727,10 @@ namespace Taldanor.Net.Utils
 
                 string[] arr = infoInicial.Split(' ');
 
-                if (arr != null && arr.Length > 8)
+                if (arr != null && arr.Length > (int)campo.name)
                 {
                     string name = string.Empty;
-                    for (int p = 8; p < arr.Length; p++)
+                    for (int p = (int)campo.name; p < arr.Length; p++)
                     {
                         name += (name == string.Empty ? "" : " ") + arr[p];
                     }
@@ -777,10 +777,10 @@ namespace Taldanor.Net.Utils
                 infoInicial = infoInicial.Replace("  ", " ");
 
                 string[] arr = infoInicial.Split(' ');
-                if (arr != null && arr.Length > 8)
+                if (arr != null && arr.Length > (int)campo.name)
                 {
                     string name = string.Empty;
-                    for (int p = 8; p < arr.Length; p++)
+                    for (int p = (int)campo.name; p < arr.Length; p++)
                     {
                         if (name == string.Empty)
                         {
@@ -792,9 +792,9 @@ namespace Taldanor.Net.Utils
                         }
                     }
                     infoFinal.Nombre = name;
-                    if (arr[4] != null)
+                    if (arr[(int)campo.size] != null)
                     {
-                        infoFinal.Size = Convert.ToInt64(arr[4]);
+                        infoFinal.Size = Convert.ToInt64(arr[(int)campo.size]);
                     }
                 }
                 return infoFinal;

@@ -29,7 +29,7 @@ namespace Taldanor.Net.ViewModel
             {
                 int NumCampanas = 0;
                 int numcanciones = 0;
-                int estadoEnvio = 1;
+                int estadoEnvio = (int)EstadoEnvioSincroGe330Setting.ListoRealizarCertificacionRelativa;
 
                 // Without an internet connection nothing is downloaded, written, deleted or
                 // reported.

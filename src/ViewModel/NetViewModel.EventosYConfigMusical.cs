@@ -59,12 +59,12 @@ namespace Taldanor.Net.ViewModel
                     else
                     {
                         // Without silence intervals, this handler polls every minute.
-                        _timerCanalCaliente.Interval = 1 * 1 * 1 * 60 * 1000;
+                        _timerCanalCaliente.Interval = 1 * 60 * 1000;
                     }
                 }
                 else
                 {
-                    _timerCanalCaliente.Interval = 1 * 1 * 1 * 60 * 1000;
+                    _timerCanalCaliente.Interval = 1 * 60 * 1000;
                 }
 
                 // Nothing is fetched until the "#ideinit#" resource holds the outlet id. The timer
@@ -139,12 +139,12 @@ namespace Taldanor.Net.ViewModel
                         }
                         else
                         {
-                            _timerSincroGC.Interval = 1 * 1 * 1 * 60 * 1000;
+                            _timerSincroGC.Interval = 1 * 60 * 1000;
                         }
                     }
                     else
                     {
-                        _timerSincroGC.Interval = 1 * 1 * 1 * 60 * 1000;
+                        _timerSincroGC.Interval = 1 * 60 * 1000;
                     }
 
                     if (HasOFFLINEFunctionality() && HasOFFLINEIntervalosSilencioFunctionality())
@@ -225,12 +225,12 @@ namespace Taldanor.Net.ViewModel
                         }
                         else
                         {
-                            _timer1MINReinicioRemoto.Interval = 1 * 1 * 1 * 60 * 1000;
+                            _timer1MINReinicioRemoto.Interval = 1 * 60 * 1000;
                         }
                     }
                     else
                     {
-                        _timer1MINReinicioRemoto.Interval = 1 * 1 * 1 * 60 * 1000;
+                        _timer1MINReinicioRemoto.Interval = 1 * 60 * 1000;
                     }
                 }
                 else
@@ -273,12 +273,12 @@ namespace Taldanor.Net.ViewModel
                         }
                         else
                         {
-                            _timerSincroConfigOFFLINE.Interval = 1 * 1 * 1 * 60 * 1000;
+                            _timerSincroConfigOFFLINE.Interval = 1 * 60 * 1000;
                         }
                     }
                     else
                     {
-                        _timerSincroConfigOFFLINE.Interval = 1 * 1 * 1 * 60 * 1000;
+                        _timerSincroConfigOFFLINE.Interval = 1 * 60 * 1000;
                     }
 
                     if (HasOFFLINEFunctionality() && HasOFFLINEIntervalosSilencioFunctionality())
@@ -320,7 +320,7 @@ namespace Taldanor.Net.ViewModel
                 int idPuntoMaster = Convert.ToInt32(Application.Current.Resources["#ideinit#"]);
                 SincroFolderOFFLINE_ViaFTP(idPuntoMaster);
 
-                _timerSincroFolderOFFLINE.Interval = 1 * 1 * 1 * 60 * 1000;
+                _timerSincroFolderOFFLINE.Interval = 1 * 60 * 1000;
             }
         }
 
