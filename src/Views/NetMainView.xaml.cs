@@ -326,9 +326,9 @@ namespace Taldanor.Net.Views
                 {
                     Close();
 
-                    IOManager isWin8 = new IOManager();
+                    IOManager myIo = new IOManager();
 
-                    if (isWin8.isWin8())
+                    if (myIo.isWin8())
                     {
                         ProcessStartInfo proc = new ProcessStartInfo();
                         proc.UseShellExecute = true;
